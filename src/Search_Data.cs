@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.IO;
+using CH_TEST_SYSTEM;
 
 namespace WindowsFormsApp1
 {
