@@ -106,6 +106,7 @@ namespace WindowsFormsApp1
             this.uiDateTimePicker_End.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.uiDateTimePicker_End.Value = new System.DateTime(2026, 3, 16, 0, 0, 0, 0);
             this.uiDateTimePicker_End.Watermark = "";
+            this.uiDateTimePicker_End.ValueChanged += new System.EventHandler(this.uiDateTimePicker_End_ValueChanged);
 
             // uiLabel_StartTime - 第一行，Y坐标40
             this.uiLabel_StartTime.Font = new System.Drawing.Font("微软雅黑", 10F);
@@ -133,6 +134,7 @@ namespace WindowsFormsApp1
             this.uiDateTimePicker_Start.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.uiDateTimePicker_Start.Value = new System.DateTime(2026, 3, 16, 0, 0, 0, 0);
             this.uiDateTimePicker_Start.Watermark = "";
+            this.uiDateTimePicker_Start.ValueChanged += new System.EventHandler(this.uiDateTimePicker_Start_ValueChanged);
 
             // uiLabel_Field - 第一行
             this.uiLabel_Field.Font = new System.Drawing.Font("微软雅黑", 10F);
@@ -281,6 +283,7 @@ namespace WindowsFormsApp1
             this.Controls.Add(this.uiGroupBox_Query);
             this.Name = "ComboQuery";
             this.Text = "查询结果";
+            this.Load += new System.EventHandler(this.ComboQuery_Load);
 
             this.uiGroupBox_Query.ResumeLayout(false);
             this.uiGroupBox_Result.ResumeLayout(false);

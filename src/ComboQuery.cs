@@ -104,7 +104,7 @@ namespace WindowsFormsApp1
                 {
                     if (selectedField == "FlowXml" || selectedField == "IOXml")
                     {
-                        conditions.Add(" LIKE '%" + selectedField + "'");
+                        conditions.Add(selectedField + " LIKE '%" + selectedField + "'");
                     }
                     else if (selectedField.Contains("permission"))
                     {
@@ -112,7 +112,7 @@ namespace WindowsFormsApp1
                     }
                     else
                     {
-                        conditions.Add(" LIKE '%" + selectedField + "'");
+                        conditions.Add(selectedField + " LIKE '%" + selectedField + "'");
                     }
                 }
             }

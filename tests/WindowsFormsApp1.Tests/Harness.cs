@@ -72,9 +72,17 @@ namespace WindowsFormsApp1.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// A private field of the owner's class or of a class it derives from.
+        /// </summary>
         public static T Field<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, Private) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, Private).GetValue(owner);
         }
 
         /// <summary>
@@ -110,9 +118,10 @@ namespace WindowsFormsApp1.Tests
                         }
                         else if (form.GetType().Name == "DialogForm")
                         {
-                            FileDialog dialog = (FileDialog)form.GetType().GetField("owner", Private).GetValue(form);
+                            FileDialog dialog = Field<FileDialog>(form, "owner");
                             Field<ComboBox>(dialog, "fileNameComboBox").Text = answers.Dequeue();
-                            Field<Button>(dialog, "openSaveButton").PerformClick();
+                            // clicked after this tick, so that the next ticks answer what it opens
+                            form.BeginInvoke((Action)Field<Button>(dialog, "openSaveButton").PerformClick);
                         }
                     }
                 };
