@@ -182,10 +182,12 @@ namespace WindowsFormsApp1
                  case 0:
 
                 // Cleared first so fields from a previous serial do not remain when the new one
-                // has fewer matches.
+                // has fewer matches. The batch box, set above, is kept.
+                string batch_no = uiTextBox_batch_no.Text;
                 text_box_clr(uiGroupBox_earphone_info);
                 text_box_clr(uiGroupBox_cc_info);
                 text_box_clr(uiGroupBox_testdata_info);
+                uiTextBox_batch_no.Text = batch_no;
 
                 sql_datatable = MainForm.Common_sql(@"select * from PACKSN where I_PDSN = '" + sql_str(uiTextBox_SN.Text) + @"'");
                 if (sql_datatable.Rows.Count > 0)
