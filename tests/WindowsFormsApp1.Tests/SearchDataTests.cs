@@ -97,6 +97,8 @@ namespace WindowsFormsApp1.Tests
                 string broken = Sn.Substring(0, 18) + (Sn[18] == 'Z' ? 'Y' : 'Z');
                 Assert.Equal(new[] { "备货非试产SN/规则升级，请找李明！！！" }, Search(page, broken));
                 Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, Sn));
+                // a quote stays inside the query's text
+                Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, "N2'" + Sn.Substring(3)));
             });
         }
 
