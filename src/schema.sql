@@ -71,14 +71,7 @@ CREATE TABLE IF NOT EXISTS timedata_data (
     package_code  VARCHAR(64)
 );
 
-CREATE TABLE IF NOT EXISTS bgdata_data (
-    id            INT AUTO_INCREMENT PRIMARY KEY,
-    create_time   DATETIME NOT NULL,
-    C50_code      VARCHAR(64),
-    repair_code   VARCHAR(64),
-    work_order_id VARCHAR(64),
-    package_code  VARCHAR(64)
-);
+CREATE TABLE IF NOT EXISTS bgdata_data LIKE timedata_data;
 
 CREATE TABLE IF NOT EXISTS flow (
     id            INT AUTO_INCREMENT PRIMARY KEY,
