@@ -1,4 +1,3 @@
-using Sunny.UI;
 using System;
 using System.IO;
 using System.Linq;

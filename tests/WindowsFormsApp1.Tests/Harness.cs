@@ -3,13 +3,11 @@ using Sunny.UI;
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using WindowsFormsApp1;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
