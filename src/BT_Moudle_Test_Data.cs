@@ -46,8 +46,8 @@ namespace WindowsFormsApp1
 
             // 自动参考当前选择项修改表名
             sql=BuildQuerySQL();
-            uiPagination1.TotalCount = 10000;
-            uiPagination1.PageSize = 20;
+            uiPagination1.TotalCount = MainForm.Common_sql(sql).Rows.Count;
+            uiPagination1.PageSize = page_size;
             uiPagination1.ActivePage = 1;
         }
         private string sql;
@@ -92,7 +92,8 @@ namespace WindowsFormsApp1
                     // 先查询以获取总数
                     DataTable result = MainForm.Common_sql(sql);
                     // The grid is filled only through PageChanged; the result above only supplies
-                    // the count shown in the message.
+                    // the count shown in the pager and in the message.
+                    uiPagination1.TotalCount = result.Rows.Count;
                     uiPagination1.ActivePage = 1;  // 重置到第一页
                     MessageBox.Show($"查询完成,共找到 {result.Rows.Count} 条记录");
                 }

@@ -41,6 +41,7 @@ namespace WindowsFormsApp1.Tests
                 Assert.Equal(Page(0, 40), Codes(page));
                 Ui.Find<Button>(page, "btnNext").PerformClick();
                 Assert.Equal(Page(40, 5), Codes(page));
+                Assert.Equal("第 2 / 2 页", Ui.Find<Label>(page, "lblPage").Text);
                 Ui.Find<Button>(page, "btnPrev").PerformClick();
                 Assert.Equal(Page(0, 40), Codes(page));
 
@@ -70,6 +71,7 @@ namespace WindowsFormsApp1.Tests
                 text.Text = "T05";
                 Assert.Equal(new[] { "查询完成,共找到 1 条记录" }, Ui.Answer(query.PerformClick));
                 Assert.Equal(new[] { "T05" }, Codes(page));
+                Assert.Equal("第 1 / 1 页", Ui.Find<Label>(page, "lblPage").Text);
 
                 condition.SelectedItem = "包含";
                 text.Text = "T'0";
