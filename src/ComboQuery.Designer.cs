@@ -266,8 +266,8 @@ namespace WindowsFormsApp1
             this.uiDataGridView_Result.Size = new System.Drawing.Size(1200, 508);
             this.uiDataGridView_Result.TabIndex = 0;
 
-            // lbl_RecordCount - 在左下角
-            this.lbl_RecordCount.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            // lbl_RecordCount - 在底部
+            this.lbl_RecordCount.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.lbl_RecordCount.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.lbl_RecordCount.Location = new System.Drawing.Point(10, 485);
             this.lbl_RecordCount.Name = "lbl_RecordCount";

@@ -204,8 +204,12 @@ namespace WindowsFormsApp1
             {
                 for (int i = 0; i < dt.Columns.Count; i++)
                 {
-                    // A DBNull value prints as an empty field.
-                    sb.Append(row[i].ToString());
+                    // A DBNull value prints as an empty field. A value with a comma, quote or line
+                    // break is quoted, its quotes doubled.
+                    string value = row[i].ToString();
+                    if (value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0)
+                        value = "\"" + value.Replace("\"", "\"\"") + "\"";
+                    sb.Append(value);
                     if (i < dt.Columns.Count - 1)
                         sb.Append(",");
                 }

@@ -39,6 +39,7 @@ namespace WindowsFormsApp1.Tests
                 Assert.Empty(Ui.Answer(query.PerformClick));
                 Assert.Equal(new[] { "bFlowXml", "a" }, Column(grid, "FlowXml"));
                 Assert.Equal("共查询到 2 条记录", Ui.Find<Label>(page, "lbl_RecordCount").Text);
+                Assert.False(grid.Bounds.IntersectsWith(Ui.Find<Label>(page, "lbl_RecordCount").Bounds));
 
                 foreach (string name in new[] { "FlowXml", "IOXml", "ConditionInfo", "permission" })
                 {
@@ -102,12 +103,13 @@ namespace WindowsFormsApp1.Tests
                 Assert.Equal(new[] { "没有数据可导出！" }, Ui.Answer(export.PerformClick, path));
                 Assert.False(File.Exists(path));
 
+                Db.Exec("UPDATE flow SET permission = 'a,\"b\"' WHERE permission = 'a'");
                 Ui.Answer(Ui.Find<Button>(page, "uiButton_Query").PerformClick);
                 Assert.Equal(new[] { "导出成功！" }, Ui.Answer(export.PerformClick, path));
             });
             string[] lines = File.ReadAllLines(path, Encoding.UTF8);
             Assert.Equal("id,time,FlowXml,IOXml,ConditionInfo,permission", lines[0]);
-            Assert.Equal(new[] { "bFlowXml,bIOXml,bConditionInfo,bpermission", "a,a,a,a" },
+            Assert.Equal(new[] { "bFlowXml,bIOXml,bConditionInfo,bpermission", "a,a,a,\"a,\"\"b\"\"\"" },
                 lines.Skip(1).Select(l => string.Join(",", l.Split(',').Skip(2))));
         }
     }
