@@ -166,8 +166,13 @@ namespace WindowsFormsApp1
                 }
 
                 sql_datatable = MainForm.Common_sql("select sn.prod_code,sn.prod_desc from tb_sn_list sn where sn.SN_CATEGORY = '" + sql_str(sn_cay) + "' and sn.proj_code = '" + sql_str(sn_pj) + "'  and sn.prod_code = '" + sql_str(sn_prod) + "'  and sn.version_code = '" + sql_str(sn_ver) + "' ");
-                // Expects at least one tb_sn_list row for the four codes. An empty result throws
-                // here.
+                // A serial whose four codes have no tb_sn_list row is not searched.
+                if (sql_datatable.Rows.Count == 0)
+                {
+                    MessageBox.Show("此SN未查到相关记录");
+                    this.uiButton1.Enabled = true;
+                    return;
+                }
                 this.uiLabel_product_info.Text = sql_datatable.Rows[0][0] + "(" + sql_datatable.Rows[0][1];
                 // The batch is the 8 characters after the 5-character prefix. For a 19-character
                 // serial that is indexes 5 to 12, leaving 6 trailing characters.
@@ -331,6 +336,12 @@ order by time desc");
                 }
 
                 sql_datatable = MainForm.Common_sql("select sn.prod_code,sn.prod_desc from tb_sn_list sn where sn.SN_CATEGORY = '" + sql_str(sn_cay) + "' and sn.proj_code = '" + sql_str(sn_pj) + "'  and sn.prod_code = '" + sql_str(sn_prod) + "'  and sn.version_code = '" + sql_str(sn_ver) + "' ");
+                if (sql_datatable.Rows.Count == 0)
+                {
+                    MessageBox.Show("此SN未查到相关记录");
+                    this.uiButton2.Enabled = true;
+                    return;
+                }
                 this.uiLabel_product_info.Text = sql_datatable.Rows[0][0] + "(" + sql_datatable.Rows[0][1];
             }
             sql_datatable = MainForm.Common_sql(@"select * from sn_barcode where sn = '" + sql_str(uiTextBox_SN.Text) + @"'");
@@ -339,12 +350,16 @@ order by time desc");
                 // This is the same table instance as csv_datatable, not a copy. Select leaves it
                 // unchanged.
                 DataTable filteredDataTable = this.csv_datatable;
-                if (filteredDataTable.Rows.Count > 0)
+                if (filteredDataTable.Rows.Count > 0 && !filteredDataTable.Columns.Contains("MACADDRESS"))
+                {
+                    MessageBox.Show("CSV文件中无MACADDRESS列");
+                }
+                else if (filteredDataTable.Rows.Count > 0)
                 {
                     // This uses DataTable.Select filter syntax, where a quote is escaped by
                     // doubling it. Columns 3 and 4 of sn_barcode are the same left and right MACs
                     // used by the first mode. Matching follows csv_datatable.CaseSensitive, which
-                    // is false by default. If the CSV has no MACADDRESS header, Select throws.
+                    // is false by default.
                     string filterExpression = "MACADDRESS in ('"+ sql_datatable.Rows[0][3].ToString().Replace("'", "''") + @"','"+ sql_datatable.Rows[0][4].ToString().Replace("'", "''") + @"') ";
                     string[] selectedColumns = { "MACADDRESS", "BT_RF_POWER", "SPK_freqresponse", "PCBA_FUNC", "PCBA_PWR", "L_MIC", "L_STATIC", "Data_download", "CALIBRATION_TEXTBT", "BT_RF_FORMANCE" };
                     string sortExpression = "";

@@ -12,6 +12,8 @@ namespace WindowsFormsApp1.Tests
         // A serial that passes the SN rule: category A, project 1, product 01, version 5, batch
         // 20261215; and its two earbuds.
         private static readonly string Sn = new TestSystemClient().Sn_Create("A101520261215000010");
+        // one that passes the rule, with codes that the product list lacks
+        private static readonly string Unlisted = new TestSystemClient().Sn_Create("B101520261215000010");
         private static readonly DateTime LeftBound = new DateTime(2026, 12, 1, 8, 0, 0);
         private static readonly DateTime RightBound = new DateTime(2026, 12, 1, 9, 0, 0);
 
@@ -97,6 +99,7 @@ namespace WindowsFormsApp1.Tests
                 string broken = Sn.Substring(0, 18) + (Sn[18] == 'Z' ? 'Y' : 'Z');
                 Assert.Equal(new[] { "备货非试产SN/规则升级，请找李明！！！" }, Search(page, broken));
                 Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, Sn));
+                Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, Unlisted));
                 // a quote stays inside the query's text
                 Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, "N2'" + Sn.Substring(3)));
             });
@@ -146,8 +149,13 @@ namespace WindowsFormsApp1.Tests
                 Assert.Equal(new[] { "AABBCC000001", "AABBCC000002" }, Column(page, "uiDataGridView1", "MACADDRESS"));
 
                 Assert.Equal(new[] { "未查询到MAC绑定记录" }, Search(page, unbound, "uiButton2"));
+                Assert.Equal(new[] { "此SN未查到相关记录" }, Search(page, Unlisted, "uiButton2"));
                 Db.Exec("UPDATE sn_barcode SET L_MAC = 'AA0000000000', R_MAC = 'AA0000000001'");
                 Assert.StartsWith("没有找到匹配的数据 MACADDRESS in ('AA0000000000','AA0000000001')", Search(page, Sn, "uiButton2").Single());
+
+                File.WriteAllLines(csv, new[] { "MAC,BT_RF_POWER", "AA0000000000,5.1" });
+                Ui.Answer(Ui.Find<Button>(page, "uiButton_load_csv").PerformClick, csv);
+                Assert.Equal(new[] { "CSV文件中无MACADDRESS列" }, Search(page, Sn, "uiButton2"));
             });
         }
     }
