@@ -12,7 +12,7 @@ namespace WindowsFormsApp1
         int page_size;
         string table_name = StringResources.StringTable.GetString(11650);
         /// <summary>
-        /// -1 means no grid row has been clicked since the page was created.
+        /// -1 means no grid row has been clicked since the grid was last loaded.
         /// </summary>
         int slect_row_id=-1;
         int row_id;
@@ -53,6 +53,7 @@ namespace WindowsFormsApp1
 
         private void uiPagination1_PageChanged(object sender, object pagingSource, int pageIndex, int count)
         {
+            slect_row_id = -1;
             // The offset is (pageIndex - 1) * page_size, so pageIndex is 1-based. For example,
             // page 3 with a size of 50 skips 100 rows and reads the next 50.
             uiDataGridView1.DataSource = MainForm.Common_sql(StringResources.StringTable.GetString(800) + table_name + StringResources.StringTable.GetString(832) + ((pageIndex - 1) * page_size).ToString() + StringResources.StringTable.GetString(478) + page_size.ToString());
@@ -90,6 +91,7 @@ namespace WindowsFormsApp1
         }
         private void Search_Info(string col_name, UITextBox txtbox)
         {
+            slect_row_id = -1;
             // Only the search value is escaped, and the column name is inserted as given. Callers
             // pass fixed strings only. The result replaces the grid content without changing the
             // pager.
@@ -130,9 +132,8 @@ namespace WindowsFormsApp1
 
         private void 删除该条记录ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // slect_row_id is never reset to -1, so this only blocks a delete before the first row
-            // click. After that it removes the last clicked record, even if the grid has since
-            // been reloaded.
+            // slect_row_id is reset to -1 whenever the grid is reloaded, so a row of the grid as
+            // it stands must be clicked first.
             if (slect_row_id == -1)
             {
                 MessageBox.Show(StringResources.StringTable.GetString(12112));
