@@ -347,14 +347,11 @@ order by time desc");
             sql_datatable = MainForm.Common_sql(@"select * from sn_barcode where sn = '" + sql_str(uiTextBox_SN.Text) + @"'");
             if (sql_datatable.Rows.Count > 0)
             {
-                // This is the same table instance as csv_datatable, not a copy. Select leaves it
-                // unchanged.
-                DataTable filteredDataTable = this.csv_datatable;
-                if (filteredDataTable.Rows.Count > 0 && !filteredDataTable.Columns.Contains("MACADDRESS"))
+                if (csv_datatable.Rows.Count > 0 && !csv_datatable.Columns.Contains("MACADDRESS"))
                 {
                     MessageBox.Show("CSV文件中无MACADDRESS列");
                 }
-                else if (filteredDataTable.Rows.Count > 0)
+                else if (csv_datatable.Rows.Count > 0)
                 {
                     // This uses DataTable.Select filter syntax, where a quote is escaped by
                     // doubling it. Columns 3 and 4 of sn_barcode are the same left and right MACs
@@ -362,8 +359,7 @@ order by time desc");
                     // is false by default.
                     string filterExpression = "MACADDRESS in ('"+ sql_datatable.Rows[0][3].ToString().Replace("'", "''") + @"','"+ sql_datatable.Rows[0][4].ToString().Replace("'", "''") + @"') ";
                     string[] selectedColumns = { "MACADDRESS", "BT_RF_POWER", "SPK_freqresponse", "PCBA_FUNC", "PCBA_PWR", "L_MIC", "L_STATIC", "Data_download", "CALIBRATION_TEXTBT", "BT_RF_FORMANCE" };
-                    string sortExpression = "";
-                    FindDataInDataTable(filteredDataTable, filterExpression, selectedColumns, sortExpression);
+                    FindDataInDataTable(csv_datatable, filterExpression, selectedColumns);
                 }
                 else
                 {
