@@ -876,7 +876,7 @@ namespace WindowsFormsApp1
             this.Controls.Add(this.uiDataGridView1);
             this.Name = StringResources.StringTable.GetString(14268);
             this.Text = StringResources.StringTable.GetString(14294);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.Income_Test_Load);
             ((System.ComponentModel.ISupportInitialize)(this.uiDataGridView1)).EndInit();
             this.contextMenuStrip1.ResumeLayout(false);
             this.ResumeLayout(false);

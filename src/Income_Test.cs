@@ -21,7 +21,7 @@ namespace WindowsFormsApp1
             page_size = 50;
             InitializeComponent();
         }
-        private void Form1_Load(object sender, EventArgs e)
+        private void Income_Test_Load(object sender, EventArgs e)
         {
             Textbox_Clr();
             // The total is a fixed figure, not a row count. At 50 rows per page the pager always

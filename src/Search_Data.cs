@@ -427,7 +427,7 @@ order by time desc");
             }
         }
 
-        private void uiButton3_Click(object sender, EventArgs e)
+        private void uiButton_load_csv_Click(object sender, EventArgs e)
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "CSV文件(*.csv)|*.csv";
@@ -1454,7 +1454,7 @@ order by time desc");
             this.uiButton_load_csv.TabIndex = 6;
             this.uiButton_load_csv.Text = "uiButton_load_csv";
             this.uiButton_load_csv.TipsFont = font9;
-            this.uiButton_load_csv.Click += new System.EventHandler(this.uiButton3_Click);
+            this.uiButton_load_csv.Click += new System.EventHandler(this.uiButton_load_csv_Click);
 
             this.uiLabel_csvfile_name.Font = font12;
             this.uiLabel_csvfile_name.Location = new System.Drawing.Point(1381, 4);
