@@ -14,7 +14,7 @@ namespace WindowsFormsApp1
         /// <summary>
         /// -1 means no grid row has been clicked since the grid was last loaded.
         /// </summary>
-        int slect_row_id=-1;
+        int selected_row_index=-1;
         int row_id;
         public Income_Test()
         {
@@ -53,7 +53,7 @@ namespace WindowsFormsApp1
 
         private void uiPagination1_PageChanged(object sender, object pagingSource, int pageIndex, int count)
         {
-            slect_row_id = -1;
+            selected_row_index = -1;
             // The offset is (pageIndex - 1) * page_size, so pageIndex is 1-based. For example,
             // page 3 with a size of 50 skips 100 rows and reads the next 50.
             uiDataGridView1.DataSource = MainForm.Common_sql(StringResources.StringTable.GetString(800) + table_name + StringResources.StringTable.GetString(832) + ((pageIndex - 1) * page_size).ToString() + StringResources.StringTable.GetString(478) + page_size.ToString());
@@ -91,7 +91,7 @@ namespace WindowsFormsApp1
         }
         private void Search_Info(string col_name, UITextBox txtbox)
         {
-            slect_row_id = -1;
+            selected_row_index = -1;
             // Only the search value is escaped, and the column name is inserted as given. Callers
             // pass fixed strings only. The result replaces the grid content without changing the
             // pager.
@@ -132,9 +132,9 @@ namespace WindowsFormsApp1
 
         private void 删除该条记录ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // slect_row_id is reset to -1 whenever the grid is reloaded, so a row of the grid as
-            // it stands must be clicked first.
-            if (slect_row_id == -1)
+            // selected_row_index is reset to -1 whenever the grid is reloaded, so a row of the grid
+            // as it stands must be clicked first.
+            if (selected_row_index == -1)
             {
                 MessageBox.Show(StringResources.StringTable.GetString(12112));
                 return;
@@ -156,34 +156,34 @@ namespace WindowsFormsApp1
             {
                 return;
             }
-            slect_row_id = uiDataGridView1.CurrentRow.Index;
+            selected_row_index = uiDataGridView1.CurrentRow.Index;
             // The cast only works if column 0 holds an Int32. Any other numeric type or DBNull
             // throws here. This id is what the delete statement uses.
-            row_id = (int)uiDataGridView1.Rows[slect_row_id].Cells[0].Value;
+            row_id = (int)uiDataGridView1.Rows[selected_row_index].Cells[0].Value;
             // Cells are looked up by column name, so these names must match the columns the query
             // returns. A DBNull cell turns into an empty string.
-            uiDatePicker1.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12236)].Value.ToString();
-            uiTextBox_PO.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(11978)].Value.ToString();
-            uiTextBox_supplier.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12048)].Value.ToString();
-            uiTextBox_order_no.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12058)].Value.ToString();
-            uiTextBox_project_name.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12070)].Value.ToString();
-            uiTextBox_parat_no.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12080)].Value.ToString();
-            uiTextBox_material_no.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12088)].Value.ToString();
-            uiTextBox_property.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12244)].Value.ToString();
-            uiTextBox_style.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12252)].Value.ToString();
-            uiTextBox_unit.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12264)].Value.ToString();
-            uiTextBox_batch_no.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12100)].Value.ToString();
-            uiTextBox_delivery_quantity.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12272)].Value.ToString();
-            uiTextBox_sampling_quantity.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12284)].Value.ToString();
-            uiTextBox_test_result.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12296)].Value.ToString();
-            uiTextBox_fail_cause.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12308)].Value.ToString();
-            uiTextBox_process_result.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12320)].Value.ToString();
-            uiTextBox_tester.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12332)].Value.ToString();
-            uiTextBox_sample.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12342)].Value.ToString();
-            uiTextBox_approval_sheet.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12350)].Value.ToString();
-            uiTextBox_draw.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12360)].Value.ToString();
-            uiTextBox_report.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12368)].Value.ToString();
-            uiTextBox_remark.Text = uiDataGridView1.Rows[slect_row_id].Cells[StringResources.StringTable.GetString(12380)].Value.ToString();
+            uiDatePicker1.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12236)].Value.ToString();
+            uiTextBox_PO.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(11978)].Value.ToString();
+            uiTextBox_supplier.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12048)].Value.ToString();
+            uiTextBox_order_no.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12058)].Value.ToString();
+            uiTextBox_project_name.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12070)].Value.ToString();
+            uiTextBox_parat_no.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12080)].Value.ToString();
+            uiTextBox_material_no.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12088)].Value.ToString();
+            uiTextBox_property.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12244)].Value.ToString();
+            uiTextBox_style.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12252)].Value.ToString();
+            uiTextBox_unit.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12264)].Value.ToString();
+            uiTextBox_batch_no.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12100)].Value.ToString();
+            uiTextBox_delivery_quantity.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12272)].Value.ToString();
+            uiTextBox_sampling_quantity.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12284)].Value.ToString();
+            uiTextBox_test_result.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12296)].Value.ToString();
+            uiTextBox_fail_cause.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12308)].Value.ToString();
+            uiTextBox_process_result.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12320)].Value.ToString();
+            uiTextBox_tester.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12332)].Value.ToString();
+            uiTextBox_sample.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12342)].Value.ToString();
+            uiTextBox_approval_sheet.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12350)].Value.ToString();
+            uiTextBox_draw.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12360)].Value.ToString();
+            uiTextBox_report.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12368)].Value.ToString();
+            uiTextBox_remark.Text = uiDataGridView1.Rows[selected_row_index].Cells[StringResources.StringTable.GetString(12380)].Value.ToString();
         }
     }
 }
